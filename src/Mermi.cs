@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using System.Net.Configuration;
 
 public class Mermi : MonoBehaviour
 {
