@@ -23,6 +23,11 @@ public class BannerAds : MonoBehaviour
         this.bannerView.LoadAd(request);
     }
 
+    void OnDestroy()
+    {
+        this.bannerView?.Destroy();
+    }
+
     public void BannerKapat()
     {
         this.bannerView.Hide();

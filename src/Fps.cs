@@ -15,8 +15,8 @@ public class Fps : MonoBehaviour
         Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.tankgame");
     }
     /// <summary>
-    /// Pausing also mutes all audio. Devamet and AnaMenu restore both, because timeScale and volume
-    /// stay the same across scene loads.
+    /// Pausing also mutes all audio. Devamet, AnaMenu and RestartLevel restore both, because timeScale
+    /// and volume stay the same across scene loads.
     /// </summary>
     public void Dur()
 	{
@@ -42,7 +42,8 @@ public class Fps : MonoBehaviour
     }
     public void RestartLevel()
     {
-
+		Time.timeScale = 1;
+		AudioListener.volume = 1;
         Application.LoadLevel(Application.loadedLevel);
     }
 }

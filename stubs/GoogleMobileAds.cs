@@ -46,6 +46,11 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("banner hidden");
         }
+
+        public void Destroy()
+        {
+            Console.WriteLine("banner destroyed");
+        }
     }
 
     public class InterstitialAd

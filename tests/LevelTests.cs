@@ -39,7 +39,7 @@ public class LevelTests
     [InlineData("press Fps.Dur", "Durdur shown\ntime 0\nvolume 0\n")]
     [InlineData("press Fps.Devamet", "Durdur hidden\ntime 1\nvolume 1\n")]
     [InlineData("press Fps.AnaMenu", "time 1\nvolume 1\nscene Garage loads\n")]
-    [InlineData("press Fps.RestartLevel", "level 0 loads\n")]
+    [InlineData("press Fps.Dur\npress Fps.RestartLevel", "Durdur shown\ntime 0\nvolume 0\ntime 1\nvolume 1\nlevel 0 loads\n")]
     [InlineData("press Fps.More", "open https://play.google.com/store/apps/details?id=com.example.tankgame\n")]
     [InlineData("press CanvasResim.oyunubaslat", "time 1\n")]
     [InlineData("press CanvasResim.oyunubaslat\nwait 5", "time 1\nBenzinCanvas shown\n")]
